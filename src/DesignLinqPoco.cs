@@ -3,7 +3,6 @@ namespace RalnoVel.CadTracker.DalLinq
     using System.Data.Linq;
     using System.Data.Linq.Mapping;
     using System;
-	using Dravidor.DalLinq;
 	using System.Collections.Generic;
 	using System.Data;
 	using System.Data.SqlClient;

@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
-using Softbiz.DalLinq;
 
 namespace RalnoVel.CadTracker.DalLinq
 {

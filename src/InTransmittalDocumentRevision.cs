@@ -4,7 +4,6 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Linq.Expressions;
 using System.ComponentModel;
-using Softbiz.DalLinq;
 using System.Collections.Generic;
 
 
