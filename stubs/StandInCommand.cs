@@ -102,7 +102,7 @@ namespace CadTracker.Stubs
 		/// blank line separates get a ';', @@ROWCOUNT becomes changes(), and TOP (n) becomes a
 		/// LIMIT n at the end of its own SELECT.
 		/// </summary>
-		public static string Translate(string sql)
+		private static string Translate(string sql)
 		{
 			sql = Regex.Replace(sql, @"(?<=[^;\s])[ \t]*(\r?\n)[ \t]*\r?\n", ";$1$1");
 			sql = sql.Replace("@@ROWCOUNT", "changes()");
