@@ -3,6 +3,8 @@
 -- in the text form that Mono.Data.Sqlite writes a DateTime parameter in (no trailing zeros),
 -- so that the value LINQ to SQL reads back compares equal when it is sent back. The trigger
 -- moves it on by at least a millisecond, so that two updates never leave the same version.
+-- Each IsForeignKey association of the mapping is a FOREIGN KEY here, with its DeleteRule as the
+-- key's ON DELETE rule; the stand-in turns foreign keys on for every connection.
 
 CREATE TABLE [dbo].[Address] (
 	[Id] UniqueIdentifier NOT NULL,
@@ -16,7 +18,8 @@ CREATE TABLE [dbo].[Address] (
 	[CountryCode] Char(2) NOT NULL,
 	[SortOrder] Int NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([CountryCode]) REFERENCES [Country] ([Code])
 );
 CREATE TRIGGER [dbo].[Address_LastChanged] AFTER UPDATE ON [Address] BEGIN
 	UPDATE [Address] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -45,7 +48,8 @@ CREATE TABLE [dbo].[Bolt] (
 	[Note1] VarChar(255) NOT NULL,
 	[Note2] VarChar(255) NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DrawingId]) REFERENCES [Drawing] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[Bolt_LastChanged] AFTER UPDATE ON [Bolt] BEGIN
 	UPDATE [Bolt] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -143,7 +147,9 @@ CREATE TABLE [dbo].[BorderExtendedDataProperty] (
 	[GenericObjectType] Int NOT NULL,
 	[GenericClassPropertyId] UniqueIdentifier NOT NULL,
 	[Attribute] VarChar(50) NOT NULL,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([GenericClassPropertyId]) REFERENCES [GenericClassProperty] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([BorderId]) REFERENCES [Border] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[BorderIssueLine] (
@@ -160,7 +166,8 @@ CREATE TABLE [dbo].[BorderIssueLine] (
 	[Date] VarChar(50) NOT NULL,
 	[Notes] VarChar(50) NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([BorderId]) REFERENCES [Border] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[BorderIssueLine_LastChanged] AFTER UPDATE ON [BorderIssueLine] BEGIN
 	UPDATE [BorderIssueLine] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -187,7 +194,8 @@ CREATE TABLE [dbo].[CategoricalDataTypeValue] (
 	[Code] BigInt NOT NULL,
 	[Value] VarChar(50) NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([CategoricalDataTypeId]) REFERENCES [CategoricalDataType] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[CategoricalDataTypeValue_LastChanged] AFTER UPDATE ON [CategoricalDataTypeValue] BEGIN
 	UPDATE [CategoricalDataTypeValue] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -217,7 +225,8 @@ CREATE TABLE [dbo].[Company] (
 CREATE TABLE [dbo].[CompanyAddress] (
 	[CompanyId] UniqueIdentifier NOT NULL,
 	[AddressId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([CompanyId], [AddressId])
+	PRIMARY KEY ([CompanyId], [AddressId]),
+	FOREIGN KEY ([AddressId]) REFERENCES [Address] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[CompanyEmailAddress] (
@@ -229,7 +238,8 @@ CREATE TABLE [dbo].[CompanyEmailAddress] (
 CREATE TABLE [dbo].[CompanyPhoneNumber] (
 	[CompanyId] UniqueIdentifier NOT NULL,
 	[PhoneNumberId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([CompanyId], [PhoneNumberId])
+	PRIMARY KEY ([CompanyId], [PhoneNumberId]),
+	FOREIGN KEY ([PhoneNumberId]) REFERENCES [PhoneNumber] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[Configuration] (
@@ -339,7 +349,10 @@ CREATE TABLE [dbo].[Configuration] (
 	[EnableSteelDetailerOptions] Bit NOT NULL,
 	[PreviewHandlerAssociationsText] VarChar NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DefaultIssueApprovedByContactId]) REFERENCES [Contact] ([Id]),
+	FOREIGN KEY ([DefaultIssueCheckedByContactId]) REFERENCES [Contact] ([Id]),
+	FOREIGN KEY ([DefaultIssueDrawnByContactId]) REFERENCES [Contact] ([Id])
 );
 CREATE TRIGGER [dbo].[Configuration_LastChanged] AFTER UPDATE ON [Configuration] BEGIN
 	UPDATE [Configuration] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -368,13 +381,17 @@ END;
 CREATE TABLE [dbo].[ContactEmailAddress] (
 	[ContactId] UniqueIdentifier NOT NULL,
 	[EmailAddressId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([ContactId], [EmailAddressId])
+	PRIMARY KEY ([ContactId], [EmailAddressId]),
+	FOREIGN KEY ([EmailAddressId]) REFERENCES [EmailAddress] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([ContactId]) REFERENCES [Contact] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[ContactPhoneNumber] (
 	[ContactId] UniqueIdentifier NOT NULL,
 	[PhoneNumberId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([ContactId], [PhoneNumberId])
+	PRIMARY KEY ([ContactId], [PhoneNumberId]),
+	FOREIGN KEY ([PhoneNumberId]) REFERENCES [PhoneNumber] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([ContactId]) REFERENCES [Contact] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[Country] (
@@ -532,7 +549,8 @@ CREATE TABLE [dbo].[Document] (
 	[RevisionCodeSuffix] VarChar(5) NOT NULL,
 	[RevisionCodeFlags] BigInt NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DocumentCollectionId]) REFERENCES [DocumentCollection] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[Document_LastChanged] AFTER UPDATE ON [Document] BEGIN
 	UPDATE [Document] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -555,7 +573,11 @@ CREATE TABLE [dbo].[DocumentCollection] (
 	[Tags] VarChar NOT NULL,
 	[Notes] VarChar NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([CompanyId]) REFERENCES [Company] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([ContactId]) REFERENCES [Contact] ([Id]),
+	FOREIGN KEY ([DocumentCollectionTypeId]) REFERENCES [DocumentCollectionType] ([Id]),
+	FOREIGN KEY ([ProjectId]) REFERENCES [Project] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[DocumentCollection_LastChanged] AFTER UPDATE ON [DocumentCollection] BEGIN
 	UPDATE [DocumentCollection] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -595,7 +617,8 @@ CREATE TABLE [dbo].[DocumentCollectionTypeProperty] (
 	[ListValues] VarChar NOT NULL,
 	[SortOrder] Int NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([DocumentCollectionTypeId], [Type])
+	PRIMARY KEY ([DocumentCollectionTypeId], [Type]),
+	FOREIGN KEY ([DocumentCollectionTypeId]) REFERENCES [DocumentCollectionType] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[DocumentCollectionTypeProperty_LastChanged] AFTER UPDATE ON [DocumentCollectionTypeProperty] BEGIN
 	UPDATE [DocumentCollectionTypeProperty] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -610,7 +633,8 @@ CREATE TABLE [dbo].[DocumentGroup] (
 	[Name] VarChar(100) NOT NULL,
 	[Notes] VarChar NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([ProjectId]) REFERENCES [Project] ([Id])
 );
 CREATE TRIGGER [dbo].[DocumentGroup_LastChanged] AFTER UPDATE ON [DocumentGroup] BEGIN
 	UPDATE [DocumentGroup] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -621,7 +645,9 @@ END;
 CREATE TABLE [dbo].[DocumentGroupItem] (
 	[DocumentGroupId] UniqueIdentifier NOT NULL,
 	[DocumentId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([DocumentGroupId], [DocumentId])
+	PRIMARY KEY ([DocumentGroupId], [DocumentId]),
+	FOREIGN KEY ([DocumentGroupId]) REFERENCES [DocumentGroup] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([DocumentId]) REFERENCES [Document] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[DocumentRelatedFile] (
@@ -631,7 +657,8 @@ CREATE TABLE [dbo].[DocumentRelatedFile] (
 	[FileName] VarChar(255) NOT NULL,
 	[IsReviewRequired] Bit NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DocumentId]) REFERENCES [Document] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[DocumentRelatedFile_LastChanged] AFTER UPDATE ON [DocumentRelatedFile] BEGIN
 	UPDATE [DocumentRelatedFile] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -650,7 +677,8 @@ CREATE TABLE [dbo].[DocumentRevision] (
 	[Notes] VarChar NOT NULL,
 	[SortOrder] Int NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DocumentId]) REFERENCES [Document] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[DocumentRevision_LastChanged] AFTER UPDATE ON [DocumentRevision] BEGIN
 	UPDATE [DocumentRevision] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -716,7 +744,9 @@ CREATE TABLE [dbo].[Drawing] (
 	[Subject] VarChar(255) NOT NULL,
 	[WorkflowStatus] VarChar(255) NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DrawingTypeId]) REFERENCES [DrawingType] ([Id]),
+	FOREIGN KEY ([Id]) REFERENCES [DrawingBase] ([Id])
 );
 CREATE TRIGGER [dbo].[Drawing_LastChanged] AFTER UPDATE ON [Drawing] BEGIN
 	UPDATE [Drawing] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -730,7 +760,9 @@ CREATE TABLE [dbo].[DrawingBase] (
 	[ModelId] UniqueIdentifier,
 	[Number] VarChar(50) NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([JobId]) REFERENCES [JobBase] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([ModelId]) REFERENCES [ModelBase] ([Id])
 );
 CREATE TRIGGER [dbo].[DrawingBase_LastChanged] AFTER UPDATE ON [DrawingBase] BEGIN
 	UPDATE [DrawingBase] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -745,7 +777,8 @@ CREATE TABLE [dbo].[DrawingGroup] (
 	[Name] VarChar(100) NOT NULL,
 	[Notes] VarChar NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([JobId]) REFERENCES [Job] ([Id])
 );
 CREATE TRIGGER [dbo].[DrawingGroup_LastChanged] AFTER UPDATE ON [DrawingGroup] BEGIN
 	UPDATE [DrawingGroup] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -756,7 +789,9 @@ END;
 CREATE TABLE [dbo].[DrawingGroupItem] (
 	[DrawingGroupId] UniqueIdentifier NOT NULL,
 	[DrawingId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([DrawingGroupId], [DrawingId])
+	PRIMARY KEY ([DrawingGroupId], [DrawingId]),
+	FOREIGN KEY ([DrawingGroupId]) REFERENCES [DrawingGroup] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([DrawingId]) REFERENCES [Drawing] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[DrawingRevision] (
@@ -781,7 +816,8 @@ CREATE TABLE [dbo].[DrawingRevision] (
 	[Date] DateTime NOT NULL,
 	[Notes] VarChar NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DrawingId]) REFERENCES [Drawing] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[DrawingRevision_LastChanged] AFTER UPDATE ON [DrawingRevision] BEGIN
 	UPDATE [DrawingRevision] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -795,7 +831,8 @@ CREATE TABLE [dbo].[DrawingRevisionRelatedFile] (
 	[Code] VarChar(255) NOT NULL,
 	[FolderType] TinyInt NOT NULL,
 	[FileName] VarChar(255) NOT NULL,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DrawingRevisionId]) REFERENCES [DrawingRevision] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[DrawingTemplate] (
@@ -813,7 +850,10 @@ CREATE TABLE [dbo].[DrawingTemplate] (
 	[Folder] VarChar(255) NOT NULL,
 	[NameFormat] VarChar(255) NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DrawingTypeId]) REFERENCES [DrawingType] ([Id]),
+	FOREIGN KEY ([DrawnByContactId]) REFERENCES [Contact] ([Id]) ON DELETE SET NULL,
+	FOREIGN KEY ([ProjectId]) REFERENCES [Project] ([Id])
 );
 CREATE TRIGGER [dbo].[DrawingTemplate_LastChanged] AFTER UPDATE ON [DrawingTemplate] BEGIN
 	UPDATE [DrawingTemplate] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -828,7 +868,8 @@ CREATE TABLE [dbo].[DrawingTitle] (
 	[Title] VarChar(100) NOT NULL,
 	[SortOrder] Int NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([ProjectId]) REFERENCES [Project] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[DrawingTitle_LastChanged] AFTER UPDATE ON [DrawingTitle] BEGIN
 	UPDATE [DrawingTitle] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -847,7 +888,11 @@ CREATE TABLE [dbo].[DrawingType] (
 	[DwfPlotSettingId] UniqueIdentifier,
 	[PdfPlotSettingId] UniqueIdentifier,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DefaultPlotSettingId]) REFERENCES [PlotSetting] ([Id]),
+	FOREIGN KEY ([DwfPlotSettingId]) REFERENCES [PlotSetting] ([Id]),
+	FOREIGN KEY ([PdfPlotSettingId]) REFERENCES [PlotSetting] ([Id]),
+	FOREIGN KEY ([ProjectId]) REFERENCES [Project] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[DrawingType_LastChanged] AFTER UPDATE ON [DrawingType] BEGIN
 	UPDATE [DrawingType] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -861,7 +906,9 @@ CREATE TABLE [dbo].[DrawingTypeSitePlotSetting] (
 	[SiteName] VarChar(50) NOT NULL,
 	[PlotSettingId] UniqueIdentifier NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DrawingTypeId]) REFERENCES [DrawingType] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([PlotSettingId]) REFERENCES [PlotSetting] ([Id])
 );
 CREATE TRIGGER [dbo].[DrawingTypeSitePlotSetting_LastChanged] AFTER UPDATE ON [DrawingTypeSitePlotSetting] BEGIN
 	UPDATE [DrawingTypeSitePlotSetting] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -882,7 +929,8 @@ CREATE TABLE [dbo].[EmailAddress] (
 CREATE TABLE [dbo].[EmailBox] (
 	[Id] UniqueIdentifier NOT NULL,
 	[ProjectId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([ProjectId]) REFERENCES [Project] ([Id])
 );
 
 CREATE TABLE [dbo].[EmailRecipient] (
@@ -891,7 +939,8 @@ CREATE TABLE [dbo].[EmailRecipient] (
 	[Address] VarChar(255) NOT NULL,
 	[Name] VarChar(255) NOT NULL,
 	[ToCcBcc] TinyInt NOT NULL,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([EmailId]) REFERENCES [Email] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[GenericClass] (
@@ -919,7 +968,9 @@ CREATE TABLE [dbo].[GenericClassProperty] (
 	[IsDeprecated] Bit NOT NULL,
 	[SortOrder] Int NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([PropertyTypeId]) REFERENCES [PropertyType] ([Id]),
+	FOREIGN KEY ([GenericClassId]) REFERENCES [GenericClass] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[GenericClassProperty_LastChanged] AFTER UPDATE ON [GenericClassProperty] BEGIN
 	UPDATE [GenericClassProperty] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -934,7 +985,9 @@ CREATE TABLE [dbo].[GenericObject] (
 	[Type] Int NOT NULL,
 	[Name] VarChar(50) NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([GenericClassId]) REFERENCES [GenericClass] ([Id]),
+	FOREIGN KEY ([ParentGenericObjectId]) REFERENCES [GenericObject] ([Id])
 );
 CREATE TRIGGER [dbo].[GenericObject_LastChanged] AFTER UPDATE ON [GenericObject] BEGIN
 	UPDATE [GenericObject] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -952,7 +1005,9 @@ CREATE TABLE [dbo].[GenericObjectProperty] (
 	[DateTimeValue] DateTime,
 	[GuidValue] UniqueIdentifier,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([GenericObjectId], [GenericClassPropertyId])
+	PRIMARY KEY ([GenericObjectId], [GenericClassPropertyId]),
+	FOREIGN KEY ([GenericClassPropertyId]) REFERENCES [GenericClassProperty] ([Id]),
+	FOREIGN KEY ([GenericObjectId]) REFERENCES [GenericObject] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[GenericObjectProperty_LastChanged] AFTER UPDATE ON [GenericObjectProperty] BEGIN
 	UPDATE [GenericObjectProperty] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -979,7 +1034,8 @@ CREATE TABLE [dbo].[InIssue] (
 	[AdviceMemo] VarChar NOT NULL,
 	[AdviceFileName] VarChar(255) NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([ProjectId]) REFERENCES [Project] ([Id])
 );
 CREATE TRIGGER [dbo].[InIssue_LastChanged] AFTER UPDATE ON [InIssue] BEGIN
 	UPDATE [InIssue] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -994,7 +1050,8 @@ CREATE TABLE [dbo].[InTransmittal] (
 	[DateReceived] DateTime NOT NULL,
 	[AdviceFileName] VarChar(255) NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([InIssueId]) REFERENCES [InIssue] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[InTransmittal_LastChanged] AFTER UPDATE ON [InTransmittal] BEGIN
 	UPDATE [InTransmittal] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -1005,14 +1062,17 @@ END;
 CREATE TABLE [dbo].[InTransmittalDocumentRevision] (
 	[InTransmittalId] UniqueIdentifier NOT NULL,
 	[DocumentRevisionId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([InTransmittalId], [DocumentRevisionId])
+	PRIMARY KEY ([InTransmittalId], [DocumentRevisionId]),
+	FOREIGN KEY ([InTransmittalId]) REFERENCES [InTransmittal] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([DocumentRevisionId]) REFERENCES [DocumentRevision] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[InTransmittalItem] (
 	[Id] UniqueIdentifier NOT NULL,
 	[InTransmittalId] UniqueIdentifier NOT NULL,
 	[FileName] VarChar(255) NOT NULL,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([InTransmittalId]) REFERENCES [InTransmittal] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[Job] (
@@ -1026,7 +1086,8 @@ CREATE TABLE [dbo].[Job] (
 	[SupersededFolder] VarChar(255) NOT NULL,
 	[DateCreated] DateTime NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([Id]) REFERENCES [JobBase] ([Id])
 );
 CREATE TRIGGER [dbo].[Job_LastChanged] AFTER UPDATE ON [Job] BEGIN
 	UPDATE [Job] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -1043,7 +1104,8 @@ CREATE TABLE [dbo].[JobBase] (
 	[FolderType] TinyInt NOT NULL,
 	[Folder] VarChar(255) NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([ProjectId]) REFERENCES [ProjectBase] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[JobBase_LastChanged] AFTER UPDATE ON [JobBase] BEGIN
 	UPDATE [JobBase] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -1057,7 +1119,8 @@ CREATE TABLE [dbo].[MaterialSchedule] (
 	[LayoutPath] VarChar(255) NOT NULL,
 	[Version] Int NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DrawingId]) REFERENCES [Drawing] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[MaterialSchedule_LastChanged] AFTER UPDATE ON [MaterialSchedule] BEGIN
 	UPDATE [MaterialSchedule] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -1091,13 +1154,15 @@ CREATE TABLE [dbo].[MaterialScheduleItem] (
 	[NcFile] VarChar(255) NOT NULL,
 	[DxfFile] VarChar(255) NOT NULL,
 	[Source] Int NOT NULL,
-	PRIMARY KEY ([MaterialScheduleId], [Line])
+	PRIMARY KEY ([MaterialScheduleId], [Line]),
+	FOREIGN KEY ([MaterialScheduleId]) REFERENCES [MaterialSchedule] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[Model] (
 	[Id] UniqueIdentifier NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([Id]) REFERENCES [ModelBase] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[Model_LastChanged] AFTER UPDATE ON [Model] BEGIN
 	UPDATE [Model] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -1114,7 +1179,8 @@ CREATE TABLE [dbo].[ModelBase] (
 	[Tags] VarChar NOT NULL,
 	[Notes] VarChar NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([JobId]) REFERENCES [JobBase] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[ModelBase_LastChanged] AFTER UPDATE ON [ModelBase] BEGIN
 	UPDATE [ModelBase] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -1124,7 +1190,8 @@ END;
 
 CREATE TABLE [dbo].[MyCompany] (
 	[Id] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([Id]) REFERENCES [Company] ([Id])
 );
 
 CREATE TABLE [dbo].[OutIssue] (
@@ -1140,7 +1207,8 @@ CREATE TABLE [dbo].[OutIssue] (
 	[IncludeCsvDataFile] Bit NOT NULL,
 	[IsCancelled] Bit NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([ProjectId]) REFERENCES [Project] ([Id])
 );
 CREATE TRIGGER [dbo].[OutIssue_LastChanged] AFTER UPDATE ON [OutIssue] BEGIN
 	UPDATE [OutIssue] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -1177,7 +1245,8 @@ CREATE TABLE [dbo].[OutIssueAdviceTemplateColumn] (
 	[HasLeftBorder] Bit NOT NULL,
 	[SortOrder] Int NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([OutIssueAdviceTemplateId]) REFERENCES [OutIssueAdviceTemplate] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[OutIssueAdviceTemplateColumn_LastChanged] AFTER UPDATE ON [OutIssueAdviceTemplateColumn] BEGIN
 	UPDATE [OutIssueAdviceTemplateColumn] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -1188,7 +1257,8 @@ END;
 CREATE TABLE [dbo].[OutIssueRecipient] (
 	[Id] UniqueIdentifier NOT NULL,
 	[OutIssueId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([OutIssueId]) REFERENCES [OutIssue] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[OutIssueRecipientCompanyAddress] (
@@ -1197,7 +1267,11 @@ CREATE TABLE [dbo].[OutIssueRecipientCompanyAddress] (
 	[ContactId] UniqueIdentifier,
 	[AddressId] UniqueIdentifier NOT NULL,
 	[ConNoteNumber] VarChar(30) NOT NULL,
-	PRIMARY KEY ([OutIssueRecipientId])
+	PRIMARY KEY ([OutIssueRecipientId]),
+	FOREIGN KEY ([CompanyId], [AddressId]) REFERENCES [CompanyAddress] ([CompanyId], [AddressId]),
+	FOREIGN KEY ([OutIssueRecipientId]) REFERENCES [OutIssueRecipient] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([ContactId]) REFERENCES [Contact] ([Id]),
+	FOREIGN KEY ([CompanyId]) REFERENCES [Company] ([Id])
 );
 
 CREATE TABLE [dbo].[OutIssueRecipientEmail] (
@@ -1211,14 +1285,20 @@ CREATE TABLE [dbo].[OutIssueRecipientEmail] (
 	[IsAdviceOnly] Bit NOT NULL,
 	[IsWebPortalRecipient] Bit NOT NULL,
 	[WebPortalLinkId] UniqueIdentifier,
-	PRIMARY KEY ([OutIssueRecipientId])
+	PRIMARY KEY ([OutIssueRecipientId]),
+	FOREIGN KEY ([CompanyId]) REFERENCES [Company] ([Id]),
+	FOREIGN KEY ([CompanyId], [CompanyEmailAddressId]) REFERENCES [CompanyEmailAddress] ([CompanyId], [EmailAddressId]),
+	FOREIGN KEY ([ContactId]) REFERENCES [Contact] ([Id]),
+	FOREIGN KEY ([ContactId], [ContactEmailAddressId]) REFERENCES [ContactEmailAddress] ([ContactId], [EmailAddressId]),
+	FOREIGN KEY ([OutIssueRecipientId]) REFERENCES [OutIssueRecipient] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[OutTransmittal] (
 	[Id] UniqueIdentifier NOT NULL,
 	[OutIssueId] UniqueIdentifier NOT NULL,
 	[Number] Int NOT NULL,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([OutIssueId]) REFERENCES [OutIssue] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[OutTransmittalItem] (
@@ -1229,14 +1309,20 @@ CREATE TABLE [dbo].[OutTransmittalItem] (
 	[DrawingRevisionId] UniqueIdentifier,
 	[DrawingRevisionRelatedFileId] UniqueIdentifier,
 	[Quantity] Int NOT NULL,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([DocumentRevisionId]) REFERENCES [DocumentRevision] ([Id]),
+	FOREIGN KEY ([DrawingRevisionId]) REFERENCES [DrawingRevision] ([Id]),
+	FOREIGN KEY ([OutTransmittalId]) REFERENCES [OutTransmittal] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([DrawingRevisionRelatedFileId]) REFERENCES [DrawingRevisionRelatedFile] ([Id])
 );
 
 CREATE TABLE [dbo].[OutTransmittalReceipt] (
 	[OutTransmittalId] UniqueIdentifier NOT NULL,
 	[OutIssueRecipientId] UniqueIdentifier NOT NULL,
 	[Date] DateTime NOT NULL,
-	PRIMARY KEY ([OutTransmittalId], [OutIssueRecipientId])
+	PRIMARY KEY ([OutTransmittalId], [OutIssueRecipientId]),
+	FOREIGN KEY ([OutIssueRecipientId]) REFERENCES [OutIssueRecipient] ([Id]) ON DELETE CASCADE,
+	FOREIGN KEY ([OutTransmittalId]) REFERENCES [OutTransmittal] ([Id])
 );
 
 CREATE TABLE [dbo].[PhoneNumber] (
@@ -1333,7 +1419,10 @@ CREATE TABLE [dbo].[Project] (
 	[OutIssueAdviceOutlookTemplate] VarChar(255) NOT NULL,
 	[DateCreated] DateTime NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([CompanyId]) REFERENCES [Company] ([Id]),
+	FOREIGN KEY ([OutIssueAdviceTemplateId]) REFERENCES [OutIssueAdviceTemplate] ([Id]) ON DELETE SET NULL,
+	FOREIGN KEY ([Id]) REFERENCES [ProjectBase] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[Project_LastChanged] AFTER UPDATE ON [Project] BEGIN
 	UPDATE [Project] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -1349,25 +1438,31 @@ CREATE TABLE [dbo].[ProjectBase] (
 CREATE TABLE [dbo].[ProjectExtendedData] (
 	[GenericObjectId] UniqueIdentifier NOT NULL,
 	[ProjectId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([GenericObjectId])
+	PRIMARY KEY ([GenericObjectId]),
+	FOREIGN KEY ([GenericObjectId]) REFERENCES [GenericObject] ([Id]),
+	FOREIGN KEY ([ProjectId]) REFERENCES [Project] ([Id])
 );
 
 CREATE TABLE [dbo].[ProjectGenericObject] (
 	[GenericObjectId] UniqueIdentifier NOT NULL,
 	[ProjectId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([GenericObjectId])
+	PRIMARY KEY ([GenericObjectId]),
+	FOREIGN KEY ([GenericObjectId]) REFERENCES [GenericObject] ([Id]),
+	FOREIGN KEY ([ProjectId]) REFERENCES [Project] ([Id])
 );
 
 CREATE TABLE [dbo].[PropertyType] (
 	[Id] UniqueIdentifier NOT NULL,
 	[CategoricalDataTypeId] UniqueIdentifier,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([CategoricalDataTypeId]) REFERENCES [CategoricalDataType] ([Id])
 );
 
 CREATE TABLE [dbo].[RelatedCompany] (
 	[Id] UniqueIdentifier NOT NULL,
 	[ProjectId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([ProjectId]) REFERENCES [Project] ([Id])
 );
 
 CREATE TABLE [dbo].[ReportTemplate] (
@@ -1390,14 +1485,16 @@ CREATE TABLE [dbo].[ReportTemplateField] (
 	[Header] VarChar(50) NOT NULL,
 	[AlignmentHorizontal] Int NOT NULL,
 	[SortOrder] Int NOT NULL,
-	PRIMARY KEY ([ReportTemplateId], [Field])
+	PRIMARY KEY ([ReportTemplateId], [Field]),
+	FOREIGN KEY ([ReportTemplateId]) REFERENCES [ReportTemplate] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[ReportTemplateOption] (
 	[ReportTemplateId] UniqueIdentifier NOT NULL,
 	[Option] Int NOT NULL,
 	[Value] Int NOT NULL,
-	PRIMARY KEY ([ReportTemplateId], [Option])
+	PRIMARY KEY ([ReportTemplateId], [Option]),
+	FOREIGN KEY ([ReportTemplateId]) REFERENCES [ReportTemplate] ([Id]) ON DELETE CASCADE
 );
 
 CREATE TABLE [dbo].[SiteConfiguration] (
@@ -1408,7 +1505,12 @@ CREATE TABLE [dbo].[SiteConfiguration] (
 	[EmailAddressId] UniqueIdentifier,
 	[IncludeWebsite] Bit NOT NULL,
 	[LastChanged] DateTime NOT NULL DEFAULT (rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.')),
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([AddressId]) REFERENCES [Address] ([Id]),
+	FOREIGN KEY ([EmailAddressId]) REFERENCES [EmailAddress] ([Id]),
+	FOREIGN KEY ([FaxPhoneNumberId]) REFERENCES [PhoneNumber] ([Id]),
+	FOREIGN KEY ([PhonePhoneNumberId]) REFERENCES [PhoneNumber] ([Id]),
+	FOREIGN KEY ([Id]) REFERENCES [SiteConfigurationBase] ([Id]) ON DELETE CASCADE
 );
 CREATE TRIGGER [dbo].[SiteConfiguration_LastChanged] AFTER UPDATE ON [SiteConfiguration] BEGIN
 	UPDATE [SiteConfiguration] SET [LastChanged] = max(rtrim(rtrim(strftime('%Y-%m-%d %H:%M:%f', 'now'), '0'), '.'),
@@ -1431,7 +1533,8 @@ END;
 CREATE TABLE [dbo].[SiteConfigurationFolder] (
 	[Id] UniqueIdentifier NOT NULL,
 	[SiteConfigurationId] UniqueIdentifier NOT NULL,
-	PRIMARY KEY ([Id])
+	PRIMARY KEY ([Id]),
+	FOREIGN KEY ([SiteConfigurationId]) REFERENCES [SiteConfigurationBase] ([Id])
 );
 
 -- Each GenericObject with its class name and its level in the tree (roots at 0).

@@ -61,6 +61,9 @@ namespace CadTracker.Stubs
 				attach.CommandText = "ATTACH DATABASE @file AS dbo";
 				attach.Parameters.AddWithValue("@file", this.databaseFile);
 				attach.ExecuteNonQuery();
+				// SQL Server always checks foreign keys; SQLite only once a connection asks it to.
+				attach.CommandText = "PRAGMA foreign_keys = ON";
+				attach.ExecuteNonQuery();
 			}
 		}
 

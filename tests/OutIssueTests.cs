@@ -29,6 +29,7 @@ namespace CadTracker.DalLinq.Tests
 				DrawingRevision drawingRevision = Filled(new DrawingRevision { Id = Guid.NewGuid(), Drawing = drawing });
 				DrawingRevisionRelatedFile relatedFile = Filled(new DrawingRevisionRelatedFile { Id = Guid.NewGuid(), DrawingRevision = drawingRevision });
 
+				Country country = new Country { Code = "AU", Name = "Australia" };
 				for (int i = 1; i <= 2; i++)
 				{
 					Company company = new Company { Id = Guid.NewGuid() };
@@ -36,7 +37,7 @@ namespace CadTracker.DalLinq.Tests
 					EmailAddress address = new EmailAddress { Id = Guid.NewGuid() };
 					CompanyEmailAddress companyEmail = new CompanyEmailAddress { CompanyId = company.Id, EmailAddressId = address.Id };
 					ContactEmailAddress contactEmail = new ContactEmailAddress { Contact = contact, EmailAddress = address };
-					CompanyAddress companyAddress = new CompanyAddress { CompanyId = company.Id, Address = Filled(new Address { Id = Guid.NewGuid(), Line1 = "Street " + i }) };
+					CompanyAddress companyAddress = new CompanyAddress { CompanyId = company.Id, Address = Filled(new Address { Id = Guid.NewGuid(), Line1 = "Street " + i, Country = country }) };
 					db.GetTable<CompanyEmailAddress>().InsertOnSubmit(companyEmail);
 
 					OutIssueRecipient recipient = new OutIssueRecipient { Id = Guid.NewGuid(), OutIssue = issue };

@@ -19,7 +19,7 @@ namespace CadTracker.DalLinq.Tests
 			{
 				Contact contact = Filled(new Contact { Id = Guid.NewGuid() });
 				PhoneNumber phone = Filled(new PhoneNumber { Id = Guid.NewGuid() });
-				Address address = Filled(new Address { Id = Guid.NewGuid() });
+				Address address = Filled(new Address { Id = Guid.NewGuid(), Country = new Country { Code = "AU", Name = "Australia" } });
 				CommonString[] strings = { new CommonString { Id = Guid.NewGuid(), Value = "keep" }, new CommonString { Id = Guid.NewGuid(), Value = "drop" } };
 				for (int i = 1; i <= 2; i++)
 				{
@@ -55,6 +55,60 @@ namespace CadTracker.DalLinq.Tests
 				Assert.Single(db.GetTable<PhoneNumber>().Single().CompanyPhoneNumbers);
 				Assert.Single(db.GetTable<Address>().Single().CompanyAddresses);
 				Assert.Single(db.GetTable<CompanyAddress>());
+			}
+		}
+
+		[Fact]
+		public void TheDatabaseKeysCascadeFromAProjectBaseAndRefuseRowsTheyWouldOrphan()
+		{
+			string file = Create();
+			using (DataContext db = Open(file))
+			{
+				foreach (string name in new[] { "drop", "keep" })
+				{
+					ProjectBase projectBase = new ProjectBase { Id = Guid.NewGuid(), Project = Filled(new Project { AlternativeNumber = name }) };
+					for (int i = 1; i <= 2; i++)
+					{
+						projectBase.Project.DrawingTitles.Add(new DrawingTitle { Id = Guid.NewGuid(), Line = (byte)i, Title = name });
+						JobBase jobBase = Filled(new JobBase { Id = Guid.NewGuid(), Name = name, Job = Filled(new Job()) });
+						jobBase.DrawingBases.Add(new DrawingBase { Id = Guid.NewGuid(), Number = name + i });
+						projectBase.JobBases.Add(jobBase);
+					}
+					db.GetTable<ProjectBase>().InsertOnSubmit(projectBase);
+				}
+				db.SubmitChanges();
+			}
+
+			// Job -> JobBase has no cascade: a JobBase whose Job remains can't be deleted.
+			using (DataContext db = Open(file))
+			{
+				db.GetTable<JobBase>().DeleteOnSubmit(db.GetTable<JobBase>().First(j => j.Name == "drop"));
+				Assert.ThrowsAny<Exception>(() => db.SubmitChanges());
+			}
+
+			// A DrawingBase with no JobBase is refused, and nothing of that submit is saved.
+			using (DataContext db = Open(file))
+			{
+				db.GetTable<CommonString>().InsertOnSubmit(new CommonString { Id = Guid.NewGuid(), Value = "lost" });
+				db.GetTable<DrawingBase>().InsertOnSubmit(new DrawingBase { Id = Guid.NewGuid(), Number = "orphan" });
+				Assert.ThrowsAny<Exception>(() => db.SubmitChanges());
+			}
+
+			using (DataContext db = Open(file))
+			{
+				db.GetTable<Job>().DeleteAllOnSubmit(db.GetTable<Job>().Where(j => j.JobBase.Name == "drop"));
+				db.SubmitChanges();
+				db.GetTable<ProjectBase>().DeleteOnSubmit(db.GetTable<ProjectBase>().Single(p => p.Project.AlternativeNumber == "drop"));
+				db.SubmitChanges();
+			}
+
+			using (DataContext db = Open(file))
+			{
+				Assert.Equal("keep", db.GetTable<ProjectBase>().Single().Project.AlternativeNumber);
+				Assert.Equal(new[] { "keep", "keep" }, db.GetTable<DrawingTitle>().Select(t => t.Title));
+				Assert.Equal(new[] { "keep", "keep" }, db.GetTable<JobBase>().Select(j => j.Name));
+				Assert.Equal(new[] { "keep1", "keep2" }, db.GetTable<DrawingBase>().Select(d => d.Number).OrderBy(n => n));
+				Assert.Empty(db.GetTable<CommonString>());
 			}
 		}
 	}

@@ -24,7 +24,7 @@ namespace CadTracker.DalLinq.Tests
 				db.GetTable<Configuration>().InsertOnSubmit(configuration);
 
 				SiteConfigurationBase site = new SiteConfigurationBase { Id = Guid.NewGuid(), Name = "Head office" };
-				SiteConfiguration siteConfiguration = new SiteConfiguration { IncludeWebsite = true, Address = Filled(new Address { Id = Guid.NewGuid(), Line1 = "1 Main St" }), EmailAddress = new EmailAddress { Id = Guid.NewGuid() } };
+				SiteConfiguration siteConfiguration = new SiteConfiguration { IncludeWebsite = true, Address = Filled(new Address { Id = Guid.NewGuid(), Line1 = "1 Main St", Country = new Country { Code = "AU", Name = "Australia" } }), EmailAddress = new EmailAddress { Id = Guid.NewGuid() } };
 				siteConfiguration.PhonePhoneNumber = Filled(new PhoneNumber { Id = Guid.NewGuid(), Number = "555-1" });
 				siteConfiguration.FaxPhoneNumber = Filled(new PhoneNumber { Id = Guid.NewGuid(), Number = "555-2" });
 				site.SiteConfiguration = siteConfiguration;
