@@ -998,7 +998,7 @@ END;
 CREATE TABLE [dbo].[GenericObjectProperty] (
 	[GenericObjectId] UniqueIdentifier NOT NULL,
 	[GenericClassPropertyId] UniqueIdentifier NOT NULL,
-	[BoolValue] Bit,
+	[BooleanValue] Bit,
 	[IntegerValue] BigInt,
 	[DecimalValue] Float,
 	[StringValue] VarChar,

@@ -766,6 +766,14 @@ namespace RalnoVel.CadTracker.DalLinq {
 				{
 					this.SendPropertyChanging();
 					this._FaxPhoneNumber.Entity = value;
+					if ((value != null))
+					{
+						this._FaxPhoneNumberId = value.Id;
+					}
+					else
+					{
+						this._FaxPhoneNumberId = default(System.Nullable<System.Guid>);
+					}
 					this.SendPropertyChanged("FaxPhoneNumber");
 				}
 			}
@@ -784,6 +792,14 @@ namespace RalnoVel.CadTracker.DalLinq {
 				{
 					this.SendPropertyChanging();
 					this._PhonePhoneNumber.Entity = value;
+					if ((value != null))
+					{
+						this._PhonePhoneNumberId = value.Id;
+					}
+					else
+					{
+						this._PhonePhoneNumberId = default(System.Nullable<System.Guid>);
+					}
 					this.SendPropertyChanged("PhonePhoneNumber");
 				}
 			}

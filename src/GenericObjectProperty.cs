@@ -100,7 +100,7 @@ namespace RalnoVel.CadTracker.DalLinq
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BooleanValue", DbType="Bit", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="BooleanValue", Storage="_BooleanValue", DbType="Bit", UpdateCheck=UpdateCheck.Never)]
 		public System.Nullable<bool> BoolValue
 		{
 			get

@@ -66,6 +66,7 @@ namespace CadTracker.DalLinq.Tests
 					Assert.Equal(99.5, area.GenericClassProperty.MaxDecimalValue);
 					Assert.Equal(2, room.GenericClass.GenericClassProperties.Count);
 				}
+				Assert.Equal(new bool?[] { true, true }, db.ExecuteQuery<bool?>("SELECT [BooleanValue] FROM [dbo].[GenericObjectProperty] WHERE [StringValue] IS NOT NULL"));
 
 				GenericObjectView[] view = db.GetTable<GenericObjectView>().OrderBy(v => v.Level).ThenBy(v => v.Name).ToArray();
 				Assert.Equal(new[] { "Site", "Block", "Kitchen", "Lounge" }, view.Select(v => v.Name));
