@@ -44,13 +44,13 @@ namespace RalnoVel.CadTracker.DalLinq
 		
 		private int _LoadWashers;
 		
-		private int _AdditionalWashers;
+		private int _ExtraWashers;
 		
 		private int _BevelWashers;
 		
-		private int _LockNut;
+		private int _LockNuts;
 		
-		private int _NylocNut;
+		private int _NylocNuts;
 		
 		private string _Note1;
 		
@@ -316,23 +316,19 @@ namespace RalnoVel.CadTracker.DalLinq
 			}
 		}
 		
-		/// <summary>
-		/// The property is named ExtraWashers while its storage field is _AdditionalWashers. Change
-		/// events carry the property name, so bindings must use ExtraWashers.
-		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AdditionalWashers", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExtraWashers", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
 		public int ExtraWashers
 		{
 			get
 			{
-				return this._AdditionalWashers;
+				return this._ExtraWashers;
 			}
 			set
 			{
-				if ((this._AdditionalWashers != value))
+				if ((this._ExtraWashers != value))
 				{
 					this.SendPropertyChanging();
-					this._AdditionalWashers = value;
+					this._ExtraWashers = value;
 					this.SendPropertyChanged("ExtraWashers");
 				}
 			}
@@ -356,43 +352,37 @@ namespace RalnoVel.CadTracker.DalLinq
 			}
 		}
 		
-		/// <summary>
-		/// Events name the property LockNuts, not the singular field _LockNut.
-		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LockNut", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LockNuts", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
 		public int LockNuts
 		{
 			get
 			{
-				return this._LockNut;
+				return this._LockNuts;
 			}
 			set
 			{
-				if ((this._LockNut != value))
+				if ((this._LockNuts != value))
 				{
 					this.SendPropertyChanging();
-					this._LockNut = value;
+					this._LockNuts = value;
 					this.SendPropertyChanged("LockNuts");
 				}
 			}
 		}
 		
-		/// <summary>
-		/// Events name the property NylocNuts, not the singular field _NylocNut.
-		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NylocNut", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NylocNuts", DbType="Int NOT NULL", UpdateCheck=UpdateCheck.Never)]
 		public int NylocNuts
 		{
 			get
 			{
-				return this._NylocNut;
+				return this._NylocNuts;
 			}
 			set
 			{
-				if ((this._NylocNut != value))
+				if ((this._NylocNuts != value))
 				{
 					this.SendPropertyChanging();
-					this._NylocNut = value;
+					this._NylocNuts = value;
 					this.SendPropertyChanged("NylocNuts");
 				}
 			}
